@@ -152,5 +152,10 @@ namespace OfficeLens
                 flowLayoutPanel_overview.Controls.Add(userControl_Entry);
             }
         }
+
+        private void filterChangedTotal(object sender, EventArgs e)
+        {
+            bunifuButton_overview_Click(sender, e);
+        }
     }
 }
