@@ -24,7 +24,7 @@ namespace OfficeLens
 
             checkBox_dateFilter.Checked = false;
             bunifuDropdown_catFilter.Text = null;
-            bunifuDatePicker_dateFilter.Value = DateTime.Now;
+            bunifuDatePicker_dateFilter.Value = bunifuDatePicker_dateFilter.MaxDate;
 
             flowLayoutPanel_list.Controls.Clear();
 
