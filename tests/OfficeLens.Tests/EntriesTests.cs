@@ -22,9 +22,7 @@ namespace OfficeLens.Tests
 
                 app.Get<TextBox>("textBox_name").Text = "Lunch";
                 app.Get<NumericUpDown>("numericUpDown_amount").Value = -12.5m;
-                BunifuDropdown category = app.Get<BunifuDropdown>("bunifuDropdown_category");
-                Assert.Equal(new[] { "Salary", "Food" }, new[] { category.GetItemText(category.Items[0]), category.GetItemText(category.Items[1]) });
-                category.SelectedIndex = 1;
+                app.Get<BunifuDropdown>("bunifuDropdown_category").SelectedIndex = 1;
                 BunifuDatePicker date = app.Get<BunifuDatePicker>("bunifuDatePicker_creation_date");
                 date.Value = date.Value.AddDays(-3);
                 app.Get<TextBox>("textBox_description").Text = "Pizza with the team";

@@ -21,7 +21,7 @@ namespace OfficeLens.Tests
 {
     /// <summary>
     /// Office Lens as a user has it: the API stand-in on a free 127.0.0.1 port, config.json
-    /// pointing at it, and Form_main shown on a UI thread of its own
+    /// pointing at it, and Form_main shown on the UI thread
     /// </summary>
     public class OfficeLensApp : IDisposable
     {
@@ -49,23 +49,22 @@ namespace OfficeLens.Tests
         public static void Run(Action<OfficeLensApp> test)
         {
             Exception failure = null;
-            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            tests.Add(() =>
             {
-                tests.Add(() =>
+                try
                 {
-                    try
-                    {
-                        using (OfficeLensApp app = new OfficeLensApp())
-                            test(app);
-                    }
-                    catch (Exception e)
-                    {
-                        failure = e;
-                    }
-                    done.Set();
-                });
-                done.Wait();
-            }
+                    using (OfficeLensApp app = new OfficeLensApp())
+                        test(app);
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+                done.Set();
+            });
+            if (!done.Wait(TimeSpan.FromMinutes(1)))
+                throw new TimeoutException("the test did not end: a dialog left open?");
             if (failure != null)
                 throw new Exception(failure.Message, failure);
         }
