@@ -5,6 +5,7 @@ using Bunifu.UI.WinForms;
 using Microsoft.CSharp;
 using Newtonsoft.Json;
 using System.Net;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Linq;
 using System.Net.Http;
@@ -39,13 +40,14 @@ namespace OfficeLens
                 { "title", title },
                 { "category", category },
                 { "date", date.ToString() },
-                { "amount", amount.ToString() },
+                { "amount", amount.ToString(CultureInfo.InvariantCulture) },
                 { "description", description }
             };
             var content = new FormUrlEncodedContent(values);
-            var client = new HttpClient();
-            var response = await client.PostAsync(host, content);
-            string responseString = await response.Content.ReadAsStringAsync();    // wait for response
+            string responseString;
+            using (var client = new HttpClient())
+            using (var response = await client.PostAsync(host, content))
+                responseString = await response.Content.ReadAsStringAsync();    // wait for response
             dynamic responseJson = JsonConvert.DeserializeObject(responseString);
 
             // check if query was successful then refresh table
@@ -65,7 +67,9 @@ namespace OfficeLens
             string json = File.ReadAllText("config.json");
             dynamic config = JsonConvert.DeserializeObject(json);
             string host = config["flask"]["host"] + "/api/v1/categories/get";
-            string query = new WebClient().DownloadString(host);
+            string query;
+            using (WebClient webClient = new WebClient())
+                query = webClient.DownloadString(host);
 
             dynamic data = JsonConvert.DeserializeObject(query);
             if (data["status"] == "success")

@@ -42,7 +42,9 @@ namespace OfficeLens
             var json = File.ReadAllText("config.json");
             dynamic config = JsonConvert.DeserializeObject(json);
             string hostname = config["flask"]["host"] + "/api/v1/entries/get";
-            string htmlCode = new WebClient().DownloadString(hostname);
+            string htmlCode;
+            using (WebClient webClient = new WebClient())
+                htmlCode = webClient.DownloadString(hostname);
             dynamic userData = JsonConvert.DeserializeObject(htmlCode);
             if (userData["status"] == "success")
             {
@@ -73,7 +75,7 @@ namespace OfficeLens
                     DateTime currDate = bunifuDatePicker_dateFilterTotal.Value;
                     DateTime entryDate = currDate.Date;
                     currDate = new DateTime(1970, 1, 1);
-                    currDate = currDate.AddSeconds((int)entry["date"]);
+                    currDate = currDate.AddSeconds((int)entry["date"]).ToLocalTime();
                     if (entryDate != currDate.Date)
                     {
                         continue;

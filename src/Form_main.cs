@@ -121,9 +121,10 @@ namespace OfficeLens
                     {"tag", tag}
                 };
                 var content = new FormUrlEncodedContent(values);
-                HttpClient client = new HttpClient();
-                HttpResponseMessage response = await client.PostAsync(host, content);
-                string responseString = await response.Content.ReadAsStringAsync();
+                string responseString;
+                using (HttpClient client = new HttpClient())
+                using (HttpResponseMessage response = await client.PostAsync(host, content))
+                    responseString = await response.Content.ReadAsStringAsync();
                 dynamic responseJson = JsonConvert.DeserializeObject(responseString);
                 if (responseJson["status"] == "success")
                 {

@@ -12,6 +12,8 @@ namespace OfficeLens
     {
         private void filterChanged(object sender, EventArgs e)
         {
+            while (flowLayoutPanel_list.Controls.Count > 0)
+                flowLayoutPanel_list.Controls[0].Dispose();
             flowLayoutPanel_list.Controls.Clear();
 
             getEntries();
@@ -26,6 +28,8 @@ namespace OfficeLens
             bunifuDropdown_catFilter.Text = null;
             bunifuDatePicker_dateFilter.Value = bunifuDatePicker_dateFilter.MaxDate;
 
+            while (flowLayoutPanel_list.Controls.Count > 0)
+                flowLayoutPanel_list.Controls[0].Dispose();
             flowLayoutPanel_list.Controls.Clear();
 
             getEntries();

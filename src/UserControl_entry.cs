@@ -37,9 +37,9 @@ namespace OfficeLens
                     label_category.ForeColor = ColorTranslator.FromHtml((string)i["color"]);
             }
 
-            // Date is stored as unix seconds
+            // Date is stored as unix seconds, shown as the user's local day
             DateTime epoch = new DateTime(1970, 1, 1);
-            label_date.Text = epoch.AddSeconds(date).ToShortDateString();
+            label_date.Text = epoch.AddSeconds(date).ToLocalTime().ToShortDateString();
 
             label_description.Text = description;
         }

@@ -26,7 +26,9 @@ namespace OfficeLens
             // Construct request url from API configs
             string request_url = config["flask"]["host"] + "/api/v1/entries/get";
             // Query latest entries from database
-            string json_entries = new WebClient().DownloadString(request_url);
+            string json_entries;
+            using (WebClient webClient = new WebClient())
+                json_entries = webClient.DownloadString(request_url);
             // Parse JSON to object
             dynamic entries = JsonConvert.DeserializeObject(json_entries);
             // Check if request is successful or not
@@ -49,7 +51,7 @@ namespace OfficeLens
             foreach (dynamic entry in entries["data"])
             {
                 // Test filters
-                if (bunifuDropdown_catFilter.Text != null && bunifuDropdown_catFilter.Text != (string)entry["category"])
+                if (!string.IsNullOrEmpty(bunifuDropdown_catFilter.Text) && bunifuDropdown_catFilter.Text != (string)entry["category"])
                     continue;
                 if (checkBox_expense.Checked == false && (float)entry["amount"] < 0)
                     continue;
@@ -60,7 +62,7 @@ namespace OfficeLens
                     DateTime dt = bunifuDatePicker_dateFilter.Value;
                     DateTime full_date = new DateTime(dt.Year, dt.Month, dt.Day);
                     DateTime epoch = new DateTime(1970, 1, 1);
-                    epoch = epoch.AddSeconds((int)entry["date"]);
+                    epoch = epoch.AddSeconds((int)entry["date"]).ToLocalTime();
                     if (full_date != epoch.Date)
                         continue;
                 }

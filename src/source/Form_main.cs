@@ -71,12 +71,16 @@ namespace OfficeLens
         // PANEL UPDATER
         public void updateEntries()
         {
+            while (flowLayoutPanel_list.Controls.Count > 0)
+                flowLayoutPanel_list.Controls[0].Dispose();
             flowLayoutPanel_list.Controls.Clear();
             getEntries();
         }
 
         public void updateCategories()
         {
+            while (flowLayoutPanel_list.Controls.Count > 0)
+                flowLayoutPanel_list.Controls[0].Dispose();
             flowLayoutPanel_list.Controls.Clear();
             dynamic json = getCategories();
             foreach (dynamic i in json["data"])
@@ -99,7 +103,11 @@ namespace OfficeLens
         {
             bunifuDropdown_category.Items.Clear();
             bunifuDropdown_catFilter.Items.Clear();
+            while (flowLayoutPanel_overview.Controls.Count > 0)
+                flowLayoutPanel_overview.Controls[0].Dispose();
             flowLayoutPanel_overview.Controls.Clear();
+            while (flowLayoutPanel_list.Controls.Count > 0)
+                flowLayoutPanel_list.Controls[0].Dispose();
             flowLayoutPanel_list.Controls.Clear();
             colorDialog_category_color.Color = Color.Black;
 
@@ -147,7 +155,7 @@ namespace OfficeLens
             var date = bunifuDatePicker_creation_date.Value;
             var newDate = new DateTime(date.Year, date.Month, date.Day, 12, 0, 0);
             bunifuDatePicker_creation_date.Value = newDate;
-            bunifuDatePicker_creation_date.MaxDate = DateTime.Now;
+            bunifuDatePicker_creation_date.MaxDate = DateTime.Today.AddHours(12);
             bunifuDatePicker_creation_date.Visible = true;
             bunifuButton_create.Text = "Create Entry";
             bunifuButton_create.Visible = true;

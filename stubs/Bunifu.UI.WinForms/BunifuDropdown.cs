@@ -1,6 +1,6 @@
 // Stand-in for Bunifu.UI.WinForms.BunifuDropdown, which no package registry serves.
 // A Windows Forms combo box with the members the Office Lens form uses; it draws
-// its own items in its item colours and reports "nothing chosen" as Text == null.
+// its own items in its item colours. With nothing chosen its Text is "", as a combo box's is.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -21,19 +21,6 @@ namespace Bunifu.UI.WinForms
             // A list to choose from, with no text box of its own
             DropDownStyle = ComboBoxStyle.DropDownList;
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-        }
-
-        // Hides the combo box's own Text, which Windows Forms reads as "" with nothing chosen
-        public new string Text
-        {
-            get { return SelectedIndex < 0 ? null : base.Text; }
-            set
-            {
-                if (value == null)
-                    SelectedIndex = -1;
-                else
-                    base.Text = value;
-            }
         }
 
         // The fill of the box; BackColor is only what shows around it

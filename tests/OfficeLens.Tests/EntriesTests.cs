@@ -14,10 +14,12 @@ namespace OfficeLens.Tests
         [Fact]
         public void CreateEntrySendsItsValuesAndListsItsCard()
         {
-            OfficeLensApp.Run(app =>
+            // A user with a decimal comma, in a time zone where it is morning: Entries opened twice before noon
+            OfficeLensApp.Run("de-DE", DateTime.UtcNow.Hour < 12 ? "Etc/GMT" : "Etc/GMT+12", app =>
             {
                 app.AddCategory("Salary", "#00C000", "revenue");
                 app.AddCategory("Food", "#FF8800", "expense");
+                app.Click("bunifuButton_entries");
                 app.Click("bunifuButton_entries");
 
                 app.Get<TextBox>("textBox_name").Text = "Lunch";
@@ -39,11 +41,11 @@ namespace OfficeLens.Tests
 
                 Control card = Assert.Single(app.Cards("flowLayoutPanel_list"));
                 Assert.Equal("Lunch", OfficeLensApp.Shown(card, "label_title").Text);
-                Assert.Equal("-12.5 €", OfficeLensApp.Shown(card, "label_amount").Text);
+                Assert.Equal("-12,5 €", OfficeLensApp.Shown(card, "label_amount").Text);
                 Assert.Equal(Color.FromArgb(255, 128, 128), OfficeLensApp.Shown(card, "label_amount").ForeColor);
                 Assert.Equal("Food", OfficeLensApp.Shown(card, "label_category").Text);
                 Assert.Equal(Color.FromArgb(255, 136, 0).ToArgb(), OfficeLensApp.Shown(card, "label_category").ForeColor.ToArgb());
-                Assert.Equal(new DateTime(1970, 1, 1).AddSeconds(seconds).ToShortDateString(), OfficeLensApp.Shown(card, "label_date").Text);
+                Assert.Equal(date.Value.ToShortDateString(), OfficeLensApp.Shown(card, "label_date").Text);
                 Assert.Equal("Pizza with the team", OfficeLensApp.Shown(card, "label_description").Text);
             });
         }
@@ -65,14 +67,15 @@ namespace OfficeLens.Tests
         [Fact]
         public void FiltersShowTheirEntriesAndResetShowsAll()
         {
-            OfficeLensApp.Run(app =>
+            // Ten hours behind UTC: a late evening entry is on the next day in UTC
+            OfficeLensApp.Run(null, "Etc/GMT+10", app =>
             {
                 app.AddCategory("Food", "#FF8800", "expense");
                 app.AddCategory("Salary", "#00C000", "revenue");
                 app.AddEntry("Salary Jan", "Salary", dayA, 2000);
                 app.AddEntry("Groceries", "Food", dayA, -80);
                 app.AddEntry("Bonus", "Salary", dayB, 500);
-                app.AddEntry("Dinner", "Food", dayB, -40);
+                app.AddEntry("Dinner", "Food", dayB, -40, 23);
                 string[] all = { "Salary Jan", "Groceries", "Bonus", "Dinner" };
                 app.Click("bunifuButton_entries");
                 Assert.Equal(all, app.Titles("flowLayoutPanel_list"));

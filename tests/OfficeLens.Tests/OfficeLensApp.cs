@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -26,6 +27,8 @@ namespace OfficeLens.Tests
     public class OfficeLensApp : IDisposable
     {
         private readonly Process api;
+        private readonly CultureInfo machineCulture = Thread.CurrentThread.CurrentCulture;
+        private readonly string machineTimeZone = Environment.GetEnvironmentVariable("TZ");
         public readonly string Host;
         public readonly Form_main Form;
 
@@ -48,13 +51,19 @@ namespace OfficeLens.Tests
         // Runs a test on the UI thread, as Application.Run has it
         public static void Run(Action<OfficeLensApp> test)
         {
+            Run(null, null, test);
+        }
+
+        // Runs a test as a user with that culture and time zone has it (null: this machine's own)
+        public static void Run(string culture, string timeZone, Action<OfficeLensApp> test)
+        {
             Exception failure = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
             tests.Add(() =>
             {
                 try
                 {
-                    using (OfficeLensApp app = new OfficeLensApp())
+                    using (OfficeLensApp app = new OfficeLensApp(culture, timeZone))
                         test(app);
                 }
                 catch (Exception e)
@@ -69,8 +78,13 @@ namespace OfficeLens.Tests
                 throw new Exception(failure.Message, failure);
         }
 
-        private OfficeLensApp()
+        private OfficeLensApp(string culture, string timeZone)
         {
+            if (culture != null)
+                Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+            if (timeZone != null)
+                SetTimeZone(timeZone);
+
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
@@ -102,6 +116,14 @@ namespace OfficeLens.Tests
             Form.Dispose();
             api.Kill();
             api.WaitForExit();
+            Thread.CurrentThread.CurrentCulture = machineCulture;
+            SetTimeZone(machineTimeZone);
+        }
+
+        private static void SetTimeZone(string timeZone)
+        {
+            Environment.SetEnvironmentVariable("TZ", timeZone);
+            TimeZoneInfo.ClearCachedData();
         }
 
         // A control of the main window by its field name
@@ -212,9 +234,10 @@ namespace OfficeLens.Tests
                 new NameValueCollection { { "title", title }, { "color", color }, { "tag", tag } });
         }
 
-        public void AddEntry(string title, string category, DateTime day, float amount)
+        // An entry at that hour of the day in the user's time zone
+        public void AddEntry(string title, string category, DateTime day, float amount, int hour = 12)
         {
-            long date = (long)(day.Date.AddHours(12) - new DateTime(1970, 1, 1)).TotalSeconds;
+            long date = new DateTimeOffset(day.Date.AddHours(hour)).ToUnixTimeSeconds();
             new WebClient().UploadValues(Host + "/api/v1/entries/create",
                 new NameValueCollection { { "title", title }, { "category", category }, { "date", date.ToString() },
                     { "amount", amount.ToString(System.Globalization.CultureInfo.InvariantCulture) }, { "description", title + " note" } });

@@ -21,13 +21,14 @@ namespace OfficeLens.Tests
         [Fact]
         public void TotalsAndTop5CountAllEntriesOrThePickedDay()
         {
-            OfficeLensApp.Run(app =>
+            // Ten hours behind UTC: a late evening entry is on the next day in UTC
+            OfficeLensApp.Run(null, "Etc/GMT+10", app =>
             {
                 foreach (int amount in new[] { 100, 200, 300, 400, -50 })
                     app.AddEntry("a" + amount, "", dayA, amount);
                 foreach (int amount in new[] { 500, 600, 700, -1000, -20 })
                     app.AddEntry("b" + amount, "", dayB, amount);
-                app.AddEntry("c-30", "", dayC, -30);
+                app.AddEntry("c-30", "", dayC, -30, 23);
                 app.Click("bunifuButton_overview");
 
                 Label total = app.Get<Label>("label_total");
@@ -45,7 +46,7 @@ namespace OfficeLens.Tests
                 Assert.Equal("-50 €", app.Get<Label>("label_total_expense").Text);
                 Assert.Equal(Top5(new[] { 400, 300, 200, 100, 0 }, new[] { -50, 0, 0, 0, 0 }), app.Get<Label>("label_top5").Text);
 
-                // Another day in the picker counts that day alone: a loss is red
+                // Another day in the picker counts that day alone, late evening too: a loss is red
                 app.Get<Bunifu.UI.WinForms.BunifuDatePicker>("bunifuDatePicker_dateFilterTotal").Value = dayC;
                 Assert.Equal("-30 €", app.Get<Label>("label_total").Text);
                 Assert.Equal(Color.FromArgb(255, 128, 128), app.Get<Label>("label_total").ForeColor);
