@@ -41,12 +41,12 @@ namespace OfficeLens
             this.Update();
             var json = File.ReadAllText("config.json");
             dynamic config = JsonConvert.DeserializeObject(json);
-            string hostname = config["flask"]["host"] + "/api/v1/entries/get";
-            string htmlCode;
+            string host = config["flask"]["host"] + "/api/v1/entries/get";
+            string json_entries;
             using (WebClient webClient = new WebClient())
-                htmlCode = webClient.DownloadString(hostname);
-            dynamic userData = JsonConvert.DeserializeObject(htmlCode);
-            if (userData["status"] == "success")
+                json_entries = webClient.DownloadString(host);
+            dynamic response = JsonConvert.DeserializeObject(json_entries);
+            if (response["status"] == "success")
             {
                 Console.WriteLine("[DEBUG] Query success");
             }
@@ -68,15 +68,14 @@ namespace OfficeLens
                 expense_top5.Add(0f);
             }
 
-            foreach (dynamic entry in userData["data"])
+            foreach (dynamic entry in response["data"])
             {
                 if (checkBox_dateFilterTotal.Checked == true)
                 {
-                    DateTime currDate = bunifuDatePicker_dateFilterTotal.Value;
-                    DateTime entryDate = currDate.Date;
-                    currDate = new DateTime(1970, 1, 1);
-                    currDate = currDate.AddSeconds((int)entry["date"]).ToLocalTime();
-                    if (entryDate != currDate.Date)
+                    DateTime filterDate = bunifuDatePicker_dateFilterTotal.Value.Date;
+                    DateTime entryDate = new DateTime(1970, 1, 1);
+                    entryDate = entryDate.AddSeconds((int)entry["date"]).ToLocalTime();
+                    if (filterDate != entryDate.Date)
                     {
                         continue;
                     }
@@ -135,7 +134,7 @@ namespace OfficeLens
             numericUpDown_count.Visible = true;
 
             List<dynamic> entries = new List<dynamic>();
-            foreach(dynamic entry in userData["data"])
+            foreach(dynamic entry in response["data"])
             {
                 entries.Add(entry);
             }
@@ -149,9 +148,9 @@ namespace OfficeLens
                 }
 
                 dynamic entryData = entries[i];
-                UserControl_entry userControl_Entry = new UserControl_entry();
-                userControl_Entry.updateEntry((string)entryData["title"], (float)entryData["amount"], (int)entryData["id"], categories, (string)entryData["category"], (int)entryData["date"], (string)entryData["description"]);
-                flowLayoutPanel_overview.Controls.Add(userControl_Entry);
+                UserControl_entry userControl_entry = new UserControl_entry();
+                userControl_entry.updateEntry((string)entryData["title"], (float)entryData["amount"], (int)entryData["id"], categories, (string)entryData["category"], (int)entryData["date"], (string)entryData["description"]);
+                flowLayoutPanel_overview.Controls.Add(userControl_entry);
             }
         }
 
