@@ -60,10 +60,10 @@ namespace OfficeLens
                 if (checkBox_dateFilter.Checked == true)
                 {
                     DateTime dt = bunifuDatePicker_dateFilter.Value;
-                    DateTime full_date = new DateTime(dt.Year, dt.Month, dt.Day);
-                    DateTime epoch = new DateTime(1970, 1, 1);
-                    epoch = epoch.AddSeconds((int)entry["date"]).ToLocalTime();
-                    if (full_date != epoch.Date)
+                    DateTime filter_date = new DateTime(dt.Year, dt.Month, dt.Day);
+                    DateTime entry_date = new DateTime(1970, 1, 1);
+                    entry_date = entry_date.AddSeconds((int)entry["date"]).ToLocalTime();
+                    if (filter_date != entry_date.Date)
                         continue;
                 }
                     
