@@ -67,11 +67,11 @@ namespace OfficeLens
             string json = File.ReadAllText("config.json");
             dynamic config = JsonConvert.DeserializeObject(json);
             string host = config["flask"]["host"] + "/api/v1/categories/get";
-            string query;
+            string json_categories;
             using (WebClient webClient = new WebClient())
-                query = webClient.DownloadString(host);
+                json_categories = webClient.DownloadString(host);
 
-            dynamic data = JsonConvert.DeserializeObject(query);
+            dynamic data = JsonConvert.DeserializeObject(json_categories);
             if (data["status"] == "success")
             {
                 Console.WriteLine("[DEBUG] Query success");

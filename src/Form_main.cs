@@ -82,12 +82,12 @@ namespace OfficeLens
             while (flowLayoutPanel_list.Controls.Count > 0)
                 flowLayoutPanel_list.Controls[0].Dispose();
             flowLayoutPanel_list.Controls.Clear();
-            dynamic json = getCategories();
-            foreach (dynamic i in json["data"])
+            dynamic categories = getCategories();
+            foreach (dynamic category in categories["data"])
             {
-                UserControl_category uc = new UserControl_category();
-                uc.updateCategory((string)i["name"], (string)i["color"], (int)i["id"]);
-                flowLayoutPanel_list.Controls.Add(uc);
+                UserControl_category userControl_category = new UserControl_category();
+                userControl_category.updateCategory((string)category["name"], (string)category["color"], (int)category["id"]);
+                flowLayoutPanel_list.Controls.Add(userControl_category);
             }
         }
 
@@ -175,11 +175,11 @@ namespace OfficeLens
 
             // Update Panels
             this.Update();
-            dynamic json = getCategories();
-            foreach (dynamic i in json["data"])
+            dynamic categories = getCategories();
+            foreach (dynamic category in categories["data"])
             {
-                bunifuDropdown_category.Items.Add(i["name"]);
-                bunifuDropdown_catFilter.Items.Add(i["name"]);
+                bunifuDropdown_category.Items.Add(category["name"]);
+                bunifuDropdown_catFilter.Items.Add(category["name"]);
             }
             getEntries();
         }
