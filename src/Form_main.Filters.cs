@@ -12,11 +12,7 @@ namespace OfficeLens
     {
         private void filterChanged(object sender, EventArgs e)
         {
-            while (flowLayoutPanel_list.Controls.Count > 0)
-                flowLayoutPanel_list.Controls[0].Dispose();
-            flowLayoutPanel_list.Controls.Clear();
-
-            getEntries();
+            updateEntries();
         }
 
         private void bunifuButton_filterReset_Click(object sender, EventArgs e)
@@ -28,11 +24,7 @@ namespace OfficeLens
             bunifuDropdown_catFilter.Text = null;
             bunifuDatePicker_dateFilter.Value = bunifuDatePicker_dateFilter.MaxDate;
 
-            while (flowLayoutPanel_list.Controls.Count > 0)
-                flowLayoutPanel_list.Controls[0].Dispose();
-            flowLayoutPanel_list.Controls.Clear();
-
-            getEntries();
+            updateEntries();
         }
     }
 }
