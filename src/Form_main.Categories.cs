@@ -50,13 +50,7 @@ namespace OfficeLens
 
             this.Update();
 
-            dynamic categories = getCategories();
-            foreach (var category in categories["data"])
-            {
-                UserControl_category userControl_category = new UserControl_category();
-                userControl_category.updateCategory((string)category["name"], (string)category["color"], (int)category["id"]);
-                flowLayoutPanel_list.Controls.Add(userControl_category);
-            }
+            updateCategories();
         }
 
         // Bunifu button create
